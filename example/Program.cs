@@ -87,7 +87,7 @@ public static class Program
 		MessageWindow window = MessageWindow.GetInstance();
 		Console.WriteLine("message window: " + (window.gameObject.activeSelf ? window.label.text : "hidden"));
 		Console.WriteLine("avatar y: " + avatar.localPosition.y + ", map y: " + MapPanel.GetInstance().transform.localPosition.y
-			+ ", target marker y: " + StageTargetObj.GetInstance().transform.localPosition.y + " (stage n stands at y = n * 100)");
+			+ ", target marker y: " + StageTargetObj.GetInstance().transform.localPosition.y + " (stage n stands at y = n * " + MapPanel.GetStagePos(1).y + ")");
 		Console.WriteLine("notice mark shown: " + UIManager.GetInstance().noticeMark.activeSelf);
 	}
 }
