@@ -15,13 +15,28 @@ public class JobTests
 	}
 
 	[Fact]
-	public void DestroyMeRemovesItsObjectOnFrame121()
+	public void DestroyMeRemovesItsObjectAfterItsSeconds()
 	{
 		Program.BuildScene();
 		RunFrames(120);
 		Assert.Contains(Program.shortLived, Engine.scene);
 		RunFrames(1);
 		Assert.DoesNotContain(Program.shortLived, Engine.scene);
+
+		// At 30 frames a second, 2 seconds end on frame 61.
+		Time.deltaTime = 1.0f / 30;
+		try
+		{
+			Program.BuildScene();
+			RunFrames(60);
+			Assert.Contains(Program.shortLived, Engine.scene);
+			RunFrames(1);
+			Assert.DoesNotContain(Program.shortLived, Engine.scene);
+		}
+		finally
+		{
+			Time.deltaTime = 1.0f / 60;
+		}
 	}
 
 	[Fact]
