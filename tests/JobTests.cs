@@ -24,6 +24,7 @@ public class JobTests
 		Assert.DoesNotContain(Program.shortLived, Engine.scene);
 
 		// At 30 frames a second, 2 seconds end on frame 61.
+		float frameTime = Time.deltaTime;
 		Time.deltaTime = 1.0f / 30;
 		try
 		{
@@ -35,7 +36,7 @@ public class JobTests
 		}
 		finally
 		{
-			Time.deltaTime = 1.0f / 60;
+			Time.deltaTime = frameTime;
 		}
 	}
 
