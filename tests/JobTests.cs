@@ -66,9 +66,9 @@ public class JobTests
 		StageData data = StageData.GetInstance();
 		int[][,] defaults = data.GetStageData(0);
 		Assert.Null(defaults[0]);
-		Assert.Null(data.GetStageData(481)[0]);
+		Assert.Null(data.GetStageData(MapPanel.STAGE_NUM + 1)[0]);
 		int[,] first = data.GetStageData(1)[0];
-		int[,] last = data.GetStageData(480)[0];
+		int[,] last = data.GetStageData(MapPanel.STAGE_NUM)[0];
 		Assert.Equal(9, first.GetLength(0));
 		Assert.NotSame(first, last);
 		Assert.Same(first, data.GetStageData(1)[0]);
@@ -82,7 +82,7 @@ public class JobTests
 			Assert.Equal(layer == 3 || layer == 7, stage369[layer] != defaults[layer]);
 			Assert.Equal(layer == 6 || layer == 7, stage328[layer] != defaults[layer]);
 			Assert.Same(defaults[layer], stage1[layer]);
-			Assert.Same(defaults[layer], data.GetStageData(481)[layer]);
+			Assert.Same(defaults[layer], data.GetStageData(MapPanel.STAGE_NUM + 1)[layer]);
 		}
 		Assert.NotSame(stage369[7], stage328[7]);
 	}

@@ -83,12 +83,12 @@ public class StageNextButtonTests
 	[Fact]
 	public void NextOnTheLastStageWarns()
 	{
-		ShowPassView(480, 480);
+		ShowPassView(MapPanel.STAGE_NUM, MapPanel.STAGE_NUM);
 		ClickNext();
 		MessageWindow window = MessageWindow.GetInstance();
 		Assert.True(window.gameObject.activeSelf);
 		Assert.Equal("厉害，你已经通关了，新的关卡即将开启！", window.label.text);
 		Assert.False(MainView.GetInstance().stagePassView.activeSelf);
-		Assert.Equal(480, UserManager.GetInstance().Stage);
+		Assert.Equal(MapPanel.STAGE_NUM, UserManager.GetInstance().Stage);
 	}
 }
